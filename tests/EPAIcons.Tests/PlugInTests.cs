@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using EPA.Sys.PlugIn;
@@ -28,6 +29,18 @@ namespace EPAIcons.Tests
             Assert.True(plugIn.PlugIn_Version > plugIn.InterfaceVersion);
             Assert.False(plugIn.hasConfigMenu);
             Assert.Null(plugIn.ConfigMenu);
+        }
+
+        [Fact]
+        public void HandsTheHostEveryImage()
+        {
+            Icons icons = Create<Icons>();
+            var missing = typeof(Icons).GetProperties()
+                .Where(p => p.PropertyType == typeof(Image) && !(p.GetValue(icons) is Image))
+                .Select(p => p.Name).ToList();
+
+            Assert.Empty(missing);
+            Assert.IsAssignableFrom<Image>(Create<BasePlugIn>().PlugIn_Logo);
         }
     }
 }
