@@ -86,9 +86,9 @@ namespace EPAPlugIn
         public override System.Drawing.Image r2_2_TeileNachbestellen_Small { get { return EPAIcons.Properties.Resources.bestellen_32x32; } }
 
         /// <summary>
-        /// From here through 2.5 the groups draw on the _16x16 resources for both Big and Small.
-        /// They are separate from the _32x32 resources of the same name used elsewhere, so editing
-        /// one set leaves the other untouched.
+        /// From here through 2.5, except the storage search in 2.3, the groups draw on the _16x16
+        /// resources for both Big and Small. They are separate from the _32x32 resources of the
+        /// same name used elsewhere, so editing one set leaves the other untouched.
         /// </summary>
         public override System.Drawing.Image r2_2_TeilePreisvergleich_Big { get { return EPAIcons.Properties.Resources.vergleich_16x16; } }
         public override System.Drawing.Image r2_2_TeilePreisvergleich_Small { get { return EPAIcons.Properties.Resources.vergleich_16x16; } }
